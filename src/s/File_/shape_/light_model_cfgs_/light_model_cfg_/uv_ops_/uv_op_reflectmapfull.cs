@@ -1,0 +1,10 @@
+using GALDARA.MSTS.Tokens.Attributes;
+namespace GALDARA.MSTS.Tokens.s.File_.shape_.light_model_cfgs_.light_model_cfg_.uv_ops_ {
+    /// <summary>
+    /// Record tag 211; its only field is one unsigned texAddrMode value.
+    /// </summary>
+    [ID(211u)]
+    public class uv_op_reflectmapfull : SimpleToken {
+        public uv_op_reflectmapfull() : base(new UIntValue("texAddrMode")) { }
+    }
+}

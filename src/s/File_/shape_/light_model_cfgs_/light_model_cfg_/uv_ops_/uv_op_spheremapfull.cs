@@ -1,0 +1,10 @@
+using GALDARA.MSTS.Tokens.Attributes;
+namespace GALDARA.MSTS.Tokens.s.File_.shape_.light_model_cfgs_.light_model_cfg_.uv_ops_ {
+    /// <summary>
+    /// Record tag 215; its only field is one unsigned texAddrMode value.
+    /// </summary>
+    [ID(215u)]
+    public class uv_op_spheremapfull : SimpleToken {
+        public uv_op_spheremapfull() : base(new UIntValue("texAddrMode")) { }
+    }
+}

@@ -1,0 +1,13 @@
+using GALDARA.MSTS.Tokens;
+
+namespace GALDARA.MSTS.Tokens.w.File_.Tr_WorldFile_.TrackObj_
+{
+	/// <summary>
+	/// TrackObj MaxVisDistance. It adds nothing to the shared base class.
+	/// </summary>
+	public class MaxVisDistance : GALDARA.MSTS.Tokens.w.MaxVisDistance
+	{
+		public MaxVisDistance() :
+				base() {}		
+	}
+}

@@ -464,4 +464,12 @@ namespace s.File_.shape_.volumes_ { [ID (69)]  public class vol_sphere : Complex
 		new GALDARA.MSTS.Tokens.s.File_.shape_.volumes_.vol_sphere_.vector (),
 		new FloatValue ("radius")) {} } }
 namespace s.File_.shape_.volumes_.vol_sphere_ { public class vector : GALDARA.MSTS.Tokens.s.vector { public vector () {} } }
+namespace s.File_.shape_.vtx_states_ { [ID (46)]  public class vtx_state : SimpleToken { public vtx_state () : base (
+		5,
+		new DWordValue ("flags"),
+		new UIntValue ("matrixIdx"),
+		new IntValue ("lightMatIdx"),
+		new UIntValue ("lightCfgIdx"),
+		new DWordValue ("lightFlags"),
+		new IntValue ("matrix2")) {} } }
 }

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 namespace GALDARA.MSTS.Tokens.s {
     /// <summary>
     /// Record tag 3; a fixed run of three floats in x, y, z order.

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.TokenParser.MSTSTokens;
+using GALDARA.MSTS.Tokens;
 
 namespace GALDARA.MSTS.Tokens.h.Control_
 {

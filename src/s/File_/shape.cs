@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 namespace GALDARA.MSTS.Tokens.s.File_ {
     /// <summary>
     /// Record tag 71; a complex token whose base constructor is given no fields.

@@ -122,7 +122,7 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_ {
 
 			// Index 0 is the slot built with "temp", so only that slot's name changes.
 			if ( this.values.Count == 1 )
-				this[ 0 ].Name = "fuel";
+				( (Value) this[ 0 ] ).Name = "fuel";
 		}
 	}
 

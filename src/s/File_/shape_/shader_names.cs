@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 using GALDARA.MSTS.Tokens.s.File_.shape_.shader_names_;
 namespace GALDARA.MSTS.Tokens.s.File_.shape_ {
     /// <summary>

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.TokenParser.MSTSTokens;
+using GALDARA.MSTS.Tokens;
 
 namespace GALDARA.MSTS.Tokens.D.File_.Train_.TrainCfg_
 {

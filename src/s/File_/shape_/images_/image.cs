@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 namespace GALDARA.MSTS.Tokens.s.File_.shape_.images_ {
     /// <summary>
     /// Record tag 13; a single token holding one string field named ace.

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 namespace GALDARA.MSTS.Tokens.s.File_.shape_.lod_controls_ {
     /// <summary>
     /// Record tag 32; a complex token whose base constructor is given no fields.

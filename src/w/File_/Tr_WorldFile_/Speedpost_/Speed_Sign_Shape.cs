@@ -20,7 +20,7 @@ namespace GALDARA.MSTS.Tokens.w.File_.Tr_WorldFile_.Speedpost_
 			numFaces.Read(reader);
 			// Each face adds x, y, z and yRot. numFaces 2 adds 8 floats, so 9 values with the
 			// count. A zero count adds none.
-			for (int i = 0; i < (int) ((UInt32) numFaces); i++)
+			for (int i = 0; i < (int) numFaces.ToUInt(); i++)
 			{
 				Add(new FloatValue("x")); // X
 				Add(new FloatValue("y")); // Y
@@ -38,7 +38,7 @@ namespace GALDARA.MSTS.Tokens.w.File_.Tr_WorldFile_.Speedpost_
 			Value.SkipBlanks(reader);
 			UIntValue numFaces = new UIntValue("numFaces");
 			numFaces.ReadChars(reader);
-			for (int i = 0; i < (int) ((UInt32) numFaces); i++)
+			for (int i = 0; i < (int) numFaces.ToUInt(); i++)
 			{
 				Add(new FloatValue("x")); // X
 				Add(new FloatValue("y")); // Y

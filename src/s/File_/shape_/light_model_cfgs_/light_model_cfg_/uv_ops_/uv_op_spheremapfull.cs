@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 namespace GALDARA.MSTS.Tokens.s.File_.shape_.light_model_cfgs_.light_model_cfg_.uv_ops_ {
     /// <summary>
     /// Record tag 215; its only field is one unsigned texAddrMode value.

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.Tokens.Attributes;
+using GALDARA.MSTS.Tokens;
 using GALDARA.MSTS.Tokens.s.File_.shape_.animations_.animation_.anim_nodes_.anim_node_.controllers_.tcb_pos_;
 namespace GALDARA.MSTS.Tokens.s.File_.shape_.animations_.animation_.anim_nodes_.anim_node_.controllers_ {
     /// <summary>

@@ -1,4 +1,4 @@
-using GALDARA.MSTS.TokenParser.MSTSTokens;
+using GALDARA.MSTS.Tokens;
 
 namespace GALDARA.MSTS.Tokens.x.File_.Tr_SMS_.ScalabiltyGroup_.Streams_.Stream_.Triggers_.Random_Trigger_
 {

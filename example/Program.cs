@@ -35,14 +35,14 @@ namespace GALDARA.MSTS.Tokens.Example
       }
 
       /// <summary>
-      /// One line per value: class, name, status and, for a plain value, the value.
+      /// One line per value: class, name, status and, for a plain value, the value (a buffer's size).
       /// </summary>
       static void Show(Value value, string indent)
       {
          for (int i = 0; i < value.Count; i++)
          {
             Value child = value.GetByIndex(i);
-            string text = child.Count == 0 ? " = " + child : "";
+            string text = child.Val is byte[] ? " = " + ((byte[]) child.Val).Length + " bytes" : child.Count == 0 ? " = " + child : "";
             Console.WriteLine(indent + child.GetType().Name + " " + child.Name + " " + child.Status + text);
             Show(child, indent + "  ");
          }

@@ -13,5 +13,18 @@ namespace GALDARA.MSTS.Tokens
 			base(input, Encoding.Unicode)
 		{
 		}
+
+        /// <summary>
+        /// Returns the next two bytes as one raw UTF-16 unit without decoding them, or -1 when
+        /// fewer than two are left. Nothing is consumed.
+        /// </summary>
+        public override int PeekChar()
+        {
+            long position = BaseStream.Position;
+            int low = BaseStream.ReadByte();
+            int high = BaseStream.ReadByte();
+            BaseStream.Position = position;
+            return high == -1 ? -1 : low | (high << 8);
+        }
     }
 }

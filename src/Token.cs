@@ -1241,7 +1241,7 @@ namespace GALDARA.MSTS.Tokens
       {
          get 
          {
-            return keytable[key];
+            return keytable[(uint) key];
          }
       }
 

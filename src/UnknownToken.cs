@@ -59,7 +59,7 @@ namespace GALDARA.MSTS.Tokens
 				byte[] data = (byte[])this.value;
 				writer.Write(id);
 				writer.Write(TokenFile.tokenPadder);
-				writer.Write((UInt32)data.Length);
+				writer.Write((UInt32)(data.Length + 1));
 				writer.Write((byte)0);
 				writer.Write(data);
 			}

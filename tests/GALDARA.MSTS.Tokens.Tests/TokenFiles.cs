@@ -70,9 +70,11 @@ namespace GALDARA.MSTS.Tokens.Tests
 
       static void Flatten(Value value, int depth, List<string> lines)
       {
-         string text = value.Count == 0 && !(value is TokenFile) ? value.ToString() : "";
+         string text = "";
          if (value.Val is byte[])
             text = Convert.ToHexString((byte[]) value.Val);
+         else if (value.Count == 0)
+            text = value.ToString();
          lines.Add(depth + " " + value.GetType().FullName + " " + value.Name + " " + value.Status + " " + text);
          for (int i = 0; i < value.Count; i++)
             Flatten(value.GetByIndex(i), depth + 1, lines);

@@ -1,0 +1,97 @@
+using System.IO;
+using GALDARA.MSTS.Tokens;
+using GALDARA.MSTS.Tokens.w.File_;
+using GALDARA.MSTS.Tokens.w.File_.Tr_WorldFile_;
+using Xunit;
+using static GALDARA.MSTS.Tokens.Tests.TokenFiles;
+
+namespace GALDARA.MSTS.Tokens.Tests
+{
+   public class BinaryFileTests
+   {
+      const string WorldHeader = "SIMISA@@@@@@@@@@JINX0w0t______";
+
+      const string World = @"
+Tr_WorldFile (
+	Static (
+		UiD ( 10 )
+		FileName ( house.s )
+		Position ( 0.244979 2 -3.5 )
+		QDirection ( 0 0.244979 0 1 )
+		VDbId ( 1 )
+		StaticDetailLevel ( 0 )
+	)
+	TrackObj (
+		UiD ( 11 )
+		SectionIdx ( 5 )
+		JNodePosn ( -6100 14900 1.5 0 -2 )
+		FileName ( track.s )
+		Position ( 4 0 0.244979 )
+		VDbId ( 1 )
+	)
+)";
+
+      static TokenFile ReadWorld(string name, string body = World)
+      {
+         return TokenFile.ReadFile(WriteText(name, WorldHeader, body));
+      }
+
+      [Theory]
+      [InlineData(TokenFile.FileFormat.BINARY)]
+      [InlineData(TokenFile.FileFormat.COMPRESSED)]
+      public void SurrogateLikeFloatsReadBack(TokenFile.FileFormat format)
+      {
+         TokenFile again = Rewrite(ReadWorld("floats-" + format + ".w"), format, "floats-" + format + ".bin.w");
+
+         Assert.Equal(format, again.Format);
+         Assert.Equal(TokenStatus.OK, again.Status);
+         Assert.Equal(Flatten(ReadWorld("floats-" + format + ".w")), Flatten(again));
+         Assert.Equal(0.244979f, Find<w.File_.Tr_WorldFile_.TrackObj_.Position>(again)["pz"].ToFloat());
+      }
+
+      [Fact]
+      public void UnknownBinaryTokenIsRewrittenWhole()
+      {
+         string binary = PathOf("unknown.w");
+         Rewrite(ReadWorld("known.w"), TokenFile.FileFormat.BINARY, "unknown.w");
+         // After the 32-byte header and Tr_WorldFile's id, padding, length and name length, the
+         // Static's id is next: change it to one that Tr_WorldFile doesn't model.
+         byte[] bytes = File.ReadAllBytes(binary);
+         Assert.Equal(3, bytes[41]);
+         bytes[41] = 0xA0;
+         bytes[42] = 0x0F;
+         File.WriteAllBytes(binary, bytes);
+
+         TokenFile read = TokenFile.ReadFile(binary);
+         Assert.Equal("[4000]", Find<UnknownToken>(read).Name);
+         TokenFile again = Rewrite(read, TokenFile.FileFormat.BINARY, "unknown-again.w");
+
+         Assert.Equal(Flatten(read), Flatten(again));
+         Assert.Equal("track.s", Find<w.File_.Tr_WorldFile_.TrackObj_.FileName>(again).ToString());
+      }
+
+      [Fact]
+      public void WorldObjectsAreFoundByUiD()
+      {
+         TokenFile file = ReadWorld("keyed.w");
+         Tr_WorldFile world = Find<Tr_WorldFile>(file);
+
+         Assert.IsType<Static>(world[10]);
+         Assert.IsType<TrackObj>(world[11]);
+         Assert.Null(world[12]);
+         Assert.True(file.Validate(true));
+      }
+
+      [Fact]
+      public void DuplicateUiDFailsOnlyStrictValidation()
+      {
+         TokenFile file = ReadWorld("duplicate.w", World.Replace("UiD ( 11 )", "UiD ( 10 )"));
+         Tr_WorldFile world = Find<Tr_WorldFile>(file);
+
+         Assert.IsType<Static>(world[10]);
+         Assert.Equal(TokenStatus.DUPLICATE_KEY, Find<TrackObj>(file).Status);
+         Assert.True(file.Validate(false));
+         Assert.False(file.Validate(true));
+      }
+   }
+}

@@ -58,6 +58,14 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_ {
 	}
 
 	/// <summary>
+	/// Special effects of the engine; children only, in Effects_.
+	/// </summary>
+	public class Effects : ComplexToken {
+		public Effects() : base() {
+		}
+	}
+
+	/// <summary>
 	/// Used for Quick Service and Full Service application values from the engine brakes
 	/// controller.
 	/// </summary>
@@ -77,6 +85,14 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_ {
 	/// </summary>
 	public class EngineBrakesControllerMinPressureReduction : SingleToken {
 		public EngineBrakesControllerMinPressureReduction() : base( new StringValue( "reduction" ) ) {
+		}
+	}
+
+	/// <summary>
+	/// Driver controls of the engine; children only, in EngineControllers_.
+	/// </summary>
+	public class EngineControllers : ComplexToken {
+		public EngineControllers() : base() {
 		}
 	}
 
@@ -355,6 +371,14 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_ {
 	}
 
 	/// <summary>
+	/// Over-speed monitor settings; children only, in OverSpeedMonitor_.
+	/// </summary>
+	public class OverSpeedMonitor : ComplexToken {
+		public OverSpeedMonitor() : base() {
+		}
+	}
+
+	/// <summary>
 	/// Initial position of the regulator before any steam is introduced.
 	/// </summary>
 	public class RegulatorMainValveInitialOpenning : SingleToken {
@@ -438,6 +462,14 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_ {
 		/// The value is read under the name "penalty" and is given in seconds.
 		/// </summary>
 		public TrainBrakesControllerEmergencyBrakeTimePenalty() : base( new StringValue( "penalty" ) ) {
+		}
+	}
+
+	/// <summary>
+	/// Vigilance monitor settings; children only, in VigilanceMonitor_.
+	/// </summary>
+	public class VigilanceMonitor : ComplexToken {
+		public VigilanceMonitor() : base() {
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace GALDARA.MSTS.Tokens.D.File_.Engine_.EngineControllers_ {
 		/// <summary>
 		/// Four numbers come first, then the names of the two controls being combined.
 		/// </summary>
-		public Combined_Control() : base( new FloatValue( "min" ), new FloatValue( "min" ), new FloatValue( "split" ), new FloatValue( "default" ), new StringValue( "control1" ), new StringValue( "control2" ) ) {
+		public Combined_Control() : base( new FloatValue( "min" ), new FloatValue( "max" ), new FloatValue( "split" ), new FloatValue( "default" ), new StringValue( "control1" ), new StringValue( "control2" ) ) {
 		}
 	}
 

@@ -67,15 +67,16 @@ namespace GALDARA.MSTS.Tokens
 
         internal override void Write(BinaryWriter writer)
         {
-            // The name must be a prefix character followed by a number in ushort range, or parsing
-            // throws.
-            ushort tokenID = UInt16.Parse(Name.Substring(1));
+            // The class's [ID] is used when it has one, as Token.Write does. Otherwise the name must
+            // be a prefix character followed by a number in ushort range, or parsing throws.
+            IDAttribute idAttribute = (IDAttribute)Attribute.GetCustomAttribute(GetType(), typeof(IDAttribute));
+            ushort tokenID = idAttribute != null ? (ushort)idAttribute.ID : UInt16.Parse(Name.Substring(1));
             byte[] bufferValue = (byte[])value;
             writer.Write(tokenID);
             writer.Write(TokenFile.tokenPadder);
             // The written length counts the data plus the zero name-length byte, not the data
             // alone, matching what reading subtracts.
-            writer.Write((uint)bufferValue.Length);
+            writer.Write((uint)bufferValue.Length + 1);
             writer.Write((byte)0);
             writer.Write(bufferValue);
         }

@@ -83,6 +83,18 @@ Tr_WorldFile (
       }
 
       [Fact]
+      public void PickupSpeedRangeIsTyped()
+      {
+         TokenFile file = ReadWorld("pickup.w", "Tr_WorldFile ( Pickup ( SpeedRange ( 0 10 ) PickupType ( 5 0 ) ) )");
+         TokenFile again = Rewrite(file, TokenFile.FileFormat.BINARY, "pickup-binary.w");
+
+         w.File_.Tr_WorldFile_.Pickup_.SpeedRange range = Find<w.File_.Tr_WorldFile_.Pickup_.SpeedRange>(again);
+         Assert.Equal(0f, range["min"].ToFloat());
+         Assert.Equal(10f, range["max"].ToFloat());
+         Assert.True(again.Validate(true));
+      }
+
+      [Fact]
       public void DuplicateUiDFailsOnlyStrictValidation()
       {
          TokenFile file = ReadWorld("duplicate.w", World.Replace("UiD ( 11 )", "UiD ( 10 )"));

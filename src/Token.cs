@@ -745,9 +745,13 @@ namespace GALDARA.MSTS.Tokens
 
       internal override void ReadChars(BinaryReader reader)
       {
+         long position = reader.BaseStream.Position;
          String name = ReadCharValue(reader);
          if (GetType().Name.ToLower() != name.ToLower())
+         {
+            reader.BaseStream.Seek(position, SeekOrigin.Begin);
             return;
+         }
          ReadCharToken(reader);
       }
 
@@ -853,7 +857,7 @@ namespace GALDARA.MSTS.Tokens
 
       public static TokenFile ReadFile(string fileName)
       {
-         FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+         using FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
          BinaryReader reader = new BinaryReader(stream);
 
          FileFormat format;
@@ -862,13 +866,14 @@ namespace GALDARA.MSTS.Tokens
          if (buffer.Equals("SIMISA@F"))
          {
             format = FileFormat.COMPRESSED;
+            int length = (int) reader.ReadUInt32();
             stream.Seek(16, SeekOrigin.Begin);
             byte[] input = reader.ReadBytes((int) stream.Length);
-            byte[] output = new byte[100*stream.Length];
+            byte[] output = new byte[length];
             ICSharpCode.SharpZipLib.Zip.Compression.Inflater inflater =
                 new ICSharpCode.SharpZipLib.Zip.Compression.Inflater();
             inflater.SetInput(input);
-            int count = inflater.Inflate(output, 0, 100*(int) stream.Length);
+            int count = inflater.Inflate(output, 0, length);
             byte[] newOutput = new byte[count];
             Array.Copy(output, newOutput, count);
             MemoryStream memoryStream = new MemoryStream(newOutput);
@@ -920,7 +925,7 @@ namespace GALDARA.MSTS.Tokens
       {
          if (format == FileFormat.UNICODE)
          { 
-            StreamWriter writer = new StreamWriter(fileName, false, System.Text.Encoding.Unicode);
+            using StreamWriter writer = new StreamWriter(fileName, false, System.Text.Encoding.Unicode);
             char[] headerChars = header.ToCharArray();
             writer.WriteLine(new string(headerChars));
             WriteChars(writer);
@@ -928,7 +933,7 @@ namespace GALDARA.MSTS.Tokens
          }
          else
          {
-            FileStream stream = File.Open(fileName, FileMode.Create);
+            using FileStream stream = File.Open(fileName, FileMode.Create);
             char[] headerChars = (header + "\r\n").ToCharArray();
             if (format == FileFormat.COMPRESSED)
             {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using GALDARA.MSTS.Tokens;
 using GALDARA.MSTS.Tokens.w.File_;
@@ -92,6 +93,26 @@ Tr_WorldFile (
          Assert.Equal(0f, range["min"].ToFloat());
          Assert.Equal(10f, range["max"].ToFloat());
          Assert.True(again.Validate(true));
+      }
+
+      [Fact]
+      public void UnexpectedNameInATokenSlotIsKept()
+      {
+         TokenFile file = ReadWorld("dyntrack.w", "Tr_WorldFile ( Dyntrack ( TrackSections ( TrackSection ( SectionCurve ( 1 ) 40002 10 0.5 ) TrackSection ( Curve ( 1 ) ) ) ) )");
+         TokenFile again = Rewrite(file, TokenFile.FileFormat.UNICODE, "dyntrack-again.w");
+
+         Assert.Equal(40002u, Find<w.File_.Tr_WorldFile_.Dyntrack_.TrackSections_.TrackSection>(again)["section"].ToUInt());
+         Assert.Equal("Curve", Find<UnknownToken>(again).Name);
+      }
+
+      [Fact]
+      public void FailedWriteClosesTheFile()
+      {
+         TokenFile file = ReadWorld("stray.w", "Tr_WorldFile ( Stray ( 1 ) )");
+         file.Format = TokenFile.FileFormat.BINARY;
+
+         Assert.Throws<ApplicationException>(() => file.WriteFile(PathOf("stray-binary.w")));
+         File.Open(PathOf("stray-binary.w"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
       }
 
       [Fact]

@@ -55,6 +55,17 @@ namespace GALDARA.MSTS.Tokens.Tests
       }
 
       [Fact]
+      public void HighlyCompressibleFileIsReadWhole()
+      {
+         TokenFileHandler handler = new TokenFileHandler();
+         string points = "points ( 20000" + string.Concat(System.Linq.Enumerable.Repeat(" point ( 0 0 0 )", 20000)) + " )";
+         string text = WriteText("many-points.s", Samples.ShapeHeader, "shape ( shape_header ( 0 0 ) " + points + " )");
+
+         Assert.True(handler.Compress(text, PathOf("many-points-compressed.s")));
+         Assert.Equal(Flatten(handler.ReadFile(text)), Flatten(handler.ReadFile(PathOf("many-points-compressed.s"))));
+      }
+
+      [Fact]
       public void CompressRefusesInvalidFilesAndTextOnlyTypes()
       {
          TokenFileHandler handler = new TokenFileHandler();

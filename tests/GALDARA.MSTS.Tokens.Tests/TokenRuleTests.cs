@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using GALDARA.MSTS.Tokens;
 using GALDARA.MSTS.Tokens.s.File_.shape_;
 using GALDARA.MSTS.Tokens.s.File_.shape_.vtx_states_;
@@ -17,6 +18,7 @@ namespace GALDARA.MSTS.Tokens.Tests
 
          Assert.Contains("header", Assert.Throws<ApplicationException>(() => TokenFile.ReadFile(foreign)).Message);
          Assert.Contains("'q'", Assert.Throws<ApplicationException>(() => TokenFile.ReadFile(unsupported)).Message);
+         File.Open(unsupported, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
       }
 
       [Fact]

@@ -1087,7 +1087,7 @@ namespace GALDARA.MSTS.Tokens
 
       public override String ToString()
       {
-         return (string) value;
+         return value.ToString();
       }
 
       internal override void Write(BinaryWriter writer) {}

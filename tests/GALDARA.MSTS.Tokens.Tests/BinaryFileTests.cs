@@ -65,6 +65,7 @@ Tr_WorldFile (
 
          TokenFile read = TokenFile.ReadFile(binary);
          Assert.Equal("[4000]", Find<UnknownToken>(read).Name);
+         Assert.Null(Record.Exception(() => Find<Tr_WorldFile>(read).ToString()));
          TokenFile again = Rewrite(read, TokenFile.FileFormat.BINARY, "unknown-again.w");
 
          Assert.Equal(Flatten(read), Flatten(again));

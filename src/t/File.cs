@@ -1,12 +1,44 @@
-using GALDARA.MSTS.Tokens;
-
-namespace GALDARA.MSTS.Tokens.T
+namespace GALDARA.MSTS.Tokens.t
 {
 	/// <summary>
-	/// Root of the T token tree. It passes 0 to TokenFile, as F.File does.
+	/// Handles 't' token files.
 	/// </summary>
 	public class File : TokenFile
 	{
-		public File() : base(0) {}	
+		#region Constructors
+
+		/// <summary>
+		/// The constructor for 't' token files.
+		/// </summary>
+		public File() : base(1) {	}
+
+		#endregion
+		#region Properties
+
+		/// <summary>
+		/// Does this file consist of binary tokens?
+		/// </summary>
+		public override bool DoesBinary
+		{
+			get
+			{
+				// Character 24 of the header selects the form: 'b' means binary and 't' means
+				// Unicode text. The header must be at least 24 characters long.
+				return 'b' == header.ToCharArray()[23];
+			}
+		}
+
+		/// <summary>
+		/// Does this file consist of Unicode tokens?
+		/// </summary>
+		public override bool DoesUnicode
+		{
+			get
+			{
+				return 't' == header.ToCharArray()[23];
+			}
+		}
+
+		#endregion
 	}
 }

@@ -30,15 +30,13 @@ namespace GALDARA.MSTS.Tokens
             // Read the name of the buffer and value
             if (nameLength > 0)
             {
-                char[] bufferName = reader.ReadChars((int)nameLength);
-                name = new string(bufferName);
+                name = new string(reader.ReadChars(nameLength));
             }            
             // Now read the buffer
             long dataLength = (long)bufferLength - nameLength - 1;
             if (dataLength < 0)
                 throw new ParseException("Invalid buffer length " + bufferLength + " in token " + Name + "!");
-            byte[] buffer = ReadBuffer(reader, dataLength);
-            value = buffer;
+            value = ReadBuffer(reader, dataLength);
         }
 
         private static byte[] ReadBuffer(DataReader reader, long length)

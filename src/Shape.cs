@@ -247,10 +247,8 @@ namespace s.File_.shape_.lod_controls_.lod_control_.distance_levels_.distance_le
 			// normalIdx1a, normalIdx1b, normalIdx2a, normalIdx2b, normalIdx3a, normalIdx3b, which
 			// is six fields. A count of 0 adds none, and only the count is left.
 			for ( int i = 1 ; i <= value.ToUInt () ; i++ ) {
-				Value newValue = new UIntValue ( "normalIdx" + i + "a" );
-				Add ( newValue );
-				newValue = new UIntValue ( "normalIdx" + i + "b" );
-				Add ( newValue );
+				Add ( new UIntValue ( "normalIdx" + i + "a" ) );
+				Add ( new UIntValue ( "normalIdx" + i + "b" ) );
 			}
 			// By this point the list holds exactly 2 × count fields, and they are read in order as
 			// a then b for each entry.
@@ -276,10 +274,8 @@ namespace s.File_.shape_.lod_controls_.lod_control_.distance_levels_.distance_le
 			// reads only the pairs. The same cast limit on the count applies.
 			values = new ArrayList ( (int)value.ToUInt() + 1 );
 			for ( int i = 1 ; i <= value.ToUInt () ; i++ ) {
-				Value newValue = new UIntValue ( "normalIdx" + i + "a" );
-				Add ( newValue );
-				newValue = new UIntValue ( "normalIdx" + i + "b" );
-				Add ( newValue );
+				Add ( new UIntValue ( "normalIdx" + i + "a" ) );
+				Add ( new UIntValue ( "normalIdx" + i + "b" ) );
 			}
 			// This reads 2 × count values. A count of 0 reads nothing more.
 			base.ReadCharValues ( reader );

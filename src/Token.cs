@@ -703,12 +703,9 @@ namespace GALDARA.MSTS.Tokens
          byte[] buffer = baseReader.ReadBytes((int) len);
          MemoryStream memoryStream = new MemoryStream(buffer);
          DataReader reader = new DataReader(memoryStream);
-         byte n = reader.ReadByte();
-         if (n > 0)
-         {
-            char[] c = reader.ReadChars(n);
-            name = new string(c);
-         }
+         byte nameLength = reader.ReadByte();
+         if (nameLength > 0)
+            name = new string(reader.ReadChars(nameLength));
          base.Read(reader);
          while (reader.PeekChar() >= 0)
          {
@@ -727,7 +724,7 @@ namespace GALDARA.MSTS.Tokens
          UInt16 id = (UInt16) idAttribute.ID;
          writer.Write(id);
          writer.Write(TokenFile.tokenPadder); // some padding..
-         long l = stream.Position;
+         long lengthPosition = stream.Position;
          writer.Write((UInt32) 0);
          if (name != null)
          {
@@ -737,9 +734,9 @@ namespace GALDARA.MSTS.Tokens
          else
             writer.Write((Byte) 0);
          base.Write(writer);
-         long m = stream.Position - l - 4;
-         stream.Seek(l, SeekOrigin.Begin);
-         writer.Write((UInt32) m);
+         long length = stream.Position - lengthPosition - 4;
+         stream.Seek(lengthPosition, SeekOrigin.Begin);
+         writer.Write((UInt32) length);
          stream.Seek(0, SeekOrigin.End);
       }
 
@@ -906,19 +903,19 @@ namespace GALDARA.MSTS.Tokens
          if (type == null)
             throw new ApplicationException("Unsupported file type ('" + specifier + "')!");
          ConstructorInfo constructor = type.GetConstructor(Type.EmptyTypes);
-         TokenFile valueList = (TokenFile) constructor.Invoke(null);
-         valueList.header = header;
-         valueList.format = format;
+         TokenFile tokenFile = (TokenFile) constructor.Invoke(null);
+         tokenFile.header = header;
+         tokenFile.format = format;
          if (format == FileFormat.UNICODE)
-            valueList.ReadChars(reader);
+            tokenFile.ReadChars(reader);
          else
          {
             reader = new DataReader(reader.BaseStream);
-            valueList.Read((DataReader) reader);
+            tokenFile.Read((DataReader) reader);
          }
          reader.Close();
          stream.Close();
-         return valueList;
+         return tokenFile;
       }
 
       public virtual void WriteFile(string fileName)
@@ -926,8 +923,7 @@ namespace GALDARA.MSTS.Tokens
          if (format == FileFormat.UNICODE)
          { 
             using StreamWriter writer = new StreamWriter(fileName, false, System.Text.Encoding.Unicode);
-            char[] headerChars = header.ToCharArray();
-            writer.WriteLine(new string(headerChars));
+            writer.WriteLine(header);
             WriteChars(writer);
             writer.Close();
          }
@@ -944,19 +940,19 @@ namespace GALDARA.MSTS.Tokens
                writer = new BinaryWriter(memoryStream, System.Text.Encoding.Unicode);
                Write(writer);
                writer.Flush();
-               long l = memoryStream.Position - offset;
+               long length = memoryStream.Position - offset;
                byte[] buffer = memoryStream.GetBuffer();
                writer.Close();
-               byte[] output = new byte[l + 1000];
+               byte[] output = new byte[length + 1000];
                ICSharpCode.SharpZipLib.Zip.Compression.Deflater deflater =
                      new ICSharpCode.SharpZipLib.Zip.Compression.Deflater();
-               deflater.SetInput(buffer, (int) offset, (int) l);
+               deflater.SetInput(buffer, (int) offset, (int) length);
                deflater.Finish();
                deflater.Flush();
                int count = deflater.Deflate(output);
                BinaryWriter parentWriter = new BinaryWriter(stream);
                parentWriter.Write("SIMISA@F".ToCharArray());
-               parentWriter.Write((UInt32) l);
+               parentWriter.Write((UInt32) length);
                parentWriter.Write("@@@@".ToCharArray());
                parentWriter.Write(output, 0, count);
                parentWriter.Close();

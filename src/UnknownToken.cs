@@ -38,15 +38,11 @@ namespace GALDARA.MSTS.Tokens
 			// the raw data is whatever follows them.
 			UInt32 count=reader.ReadUInt32();
 			byte namelength=reader.ReadByte();
+			// The name is read here only to move the stream past it.
 			if (namelength > 0)
-			{
-				// The name is read here only to move the stream past it.
-				char[] namebuffer=reader.ReadChars(namelength);
-				string name=new string(namebuffer);
-			}
+				reader.ReadChars(namelength);
 			// For example, count 10 with a 3-character name leaves 10 - 3 - 1 = 6 data bytes.
-			byte[] data=reader.ReadBytes((int)(count-namelength-1));
-			this.value = data;
+			this.value = reader.ReadBytes((int)(count-namelength-1));
 		}
 
 		internal override void Write(BinaryWriter writer)

@@ -24,7 +24,7 @@ namespace GALDARA.MSTS.Tokens.t
 			{
 				// Character 24 of the header selects the form: 'b' means binary and 't' means
 				// Unicode text. The header must be at least 24 characters long.
-				return 'b' == header.ToCharArray()[23];
+				return 'b' == header[23];
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace GALDARA.MSTS.Tokens.t
 		{
 			get
 			{
-				return 't' == header.ToCharArray()[23];
+				return 't' == header[23];
 			}
 		}
 

@@ -11,7 +11,6 @@ namespace GALDARA.MSTS.Tokens.T.File_.SectionIdx_
 		new UIntValue("id"),
 		new UIntValue("numSections")}) {}
 
-		// [010] repeatable tokens --------------------------------
 		internal override void ReadCharValues(BinaryReader reader)
 		{
 			Value.SkipBlanks(reader);
@@ -27,10 +26,7 @@ namespace GALDARA.MSTS.Tokens.T.File_.SectionIdx_
 			// final order is id, 2, section, section.
 			values = new ArrayList((int) (num + 1));
 			for (int i = 0; i < num; i++)
-			{
-				UIntValue section = new UIntValue("section");
-				Add(section);
-			}
+				Add(new UIntValue("section"));
 
 			base.ReadCharValues(reader);
 			// Id and count go back to positions 0 and 1 only after the sections are read.

@@ -14,7 +14,6 @@ namespace GALDARA.MSTS.Tokens.F.File_.TrackShapes_.TrackShape_
 		new FloatValue("z"),
 		new FloatValue("angle")}) {}
 
-		// [010] repeatable tokens --------------------------------
 		internal override void ReadCharValues(BinaryReader reader)
 		{
 			Value numSections = (Value) values[0];
@@ -27,10 +26,7 @@ namespace GALDARA.MSTS.Tokens.F.File_.TrackShapes_.TrackShape_
 			// Section uints follow the four floats. numSections 3 reads x, y, z, angle, then three
 			// sections. A count of 0 adds none.
 			for (int i = 0; i < num; i++)
-			{
-				UIntValue section = new UIntValue("section");
-				Add(section);
-			}
+				Add(new UIntValue("section"));
 
 			base.ReadCharValues(reader);
 			values.Insert(0, numSections);

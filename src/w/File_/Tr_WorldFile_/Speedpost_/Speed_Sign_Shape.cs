@@ -13,7 +13,6 @@ namespace GALDARA.MSTS.Tokens.w.File_.Tr_WorldFile_.Speedpost_
 		public Speed_Sign_Shape() :
 				base() {}
 
-		// [010] tokens --------------------------------------------------------
 		internal override void ReadValues(DataReader reader)
 		{
 			UIntValue numFaces = new UIntValue("numFaces");

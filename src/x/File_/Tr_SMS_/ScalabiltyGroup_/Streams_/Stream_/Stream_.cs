@@ -62,10 +62,8 @@
           this.values = new System.Collections.ArrayList(2*(int)count+1);
           for(uint i=1;i<=count;i++)
           {
-            Value val = new FloatValue("pnt"+i.ToString()+"a");
-            this.Add(val);
-            val = new FloatValue("pnt"+i.ToString()+"b");
-            this.Add(val);
+            this.Add(new FloatValue("pnt"+i+"a"));
+            this.Add(new FloatValue("pnt"+i+"b"));
           }
           
           // The count is already read, so it stays out until the points are read, then returns to

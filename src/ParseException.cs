@@ -2,7 +2,8 @@ using System;
 
 namespace GALDARA.MSTS.Tokens {
   /// <summary>
-  /// Thrown by CurvePoints and TriggerLoop when a declared count is too large to read.
+  /// Thrown when token data can't be parsed: a declared count too large to read, a buffer length
+  /// shorter than its name, or a character that no token takes.
   /// </summary>
   public class ParseException: System.Exception
   {
